@@ -73,8 +73,9 @@ namespace TileViewDataTemplate
         private void ApplyTemplate(int i)
         {
             var template = new DataTemplate();
-            // Bold when the day number mod 7 is 0 or 6, e.g. days 6, 7, 13, 14.
-            if (i % 7 == 0 || (i + 1) % 7 == 0)
+            // Bold when the day falls on a Saturday or a Sunday.
+            var dayOfWeek = new DateTime(selectedDate.Year, selectedDate.Month, i).DayOfWeek;
+            if (dayOfWeek == DayOfWeek.Saturday || dayOfWeek == DayOfWeek.Sunday)
             {
                 template = (System.Windows.DataTemplate)this.Resources["boldDay"];
             }
