@@ -17,7 +17,6 @@ namespace TileViewDataTemplate
         public MainWindow()
         {
             InitializeComponent();
-            items = new ObservableCollection<RadTileViewItem>();
             // One tile per index 0 to 32, so a day number is also its index into items.
             for (int i = 0; i <= 32; i++)
             {
