@@ -71,7 +71,7 @@ namespace TileViewDataTemplate
 
         private void ApplyTemplate(int i)
         {
-            var template = new DataTemplate();
+            DataTemplate template;
             // Bold when the day falls on a Saturday or a Sunday.
             var dayOfWeek = new DateTime(selectedDate.Year, selectedDate.Month, i).DayOfWeek;
             if (dayOfWeek == DayOfWeek.Saturday || dayOfWeek == DayOfWeek.Sunday)
