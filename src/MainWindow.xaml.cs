@@ -76,17 +76,17 @@ namespace TileViewDataTemplate
             var dayOfWeek = new DateTime(selectedDate.Year, selectedDate.Month, i).DayOfWeek;
             if (dayOfWeek == DayOfWeek.Saturday || dayOfWeek == DayOfWeek.Sunday)
             {
-                template = (System.Windows.DataTemplate)this.Resources["boldDay"];
+                template = (DataTemplate)this.Resources["boldDay"];
             }
             else
             {
-                template = (System.Windows.DataTemplate)this.Resources["normalDay"];
+                template = (DataTemplate)this.Resources["normalDay"];
             }
             items[i].Visibility = Visibility.Visible;
             if (i == selectedDate.Day)
             {
                 items[i].Background = Brushes.AntiqueWhite;
-                template = (System.Windows.DataTemplate)this.Resources["selectedDate"];
+                template = (DataTemplate)this.Resources["selectedDate"];
             }
             else
             {
